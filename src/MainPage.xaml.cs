@@ -65,7 +65,7 @@ namespace SilverlightApplication75
             for (int index = 0; index < 10; ++index)
                 this.Components.Add(new Product(false)
                 {
-                    Name = string.Format("Component{0}", (object)index),
+                    Name = string.Format("Component{0}", index),
                     IsRequired = rnd.Next(0, 2) == 1
                 });
         }
@@ -76,7 +76,7 @@ namespace SilverlightApplication75
         {
             if (PropertyChanged == null)
                 return;
-            PropertyChanged((object)this, new PropertyChangedEventArgs(info));
+            PropertyChanged(this, new PropertyChangedEventArgs(info));
         }
     }
 }

@@ -53,13 +53,13 @@ namespace SilverlightApplication75
         }
 
         /// <summary>
-        /// Only flag true creates the ten components; false makes a leaf whose Components stays
+        /// Only hasComponents true creates the ten components; false makes a leaf whose Components stays
         /// null.
         /// </summary>
-        public Product(bool flag)
+        public Product(bool hasComponents)
         {
             this.IsSelected = false;
-            if (!flag)
+            if (!hasComponents)
                 return;
             this.Components = new ObservableCollection<Product>();
             for (int index = 0; index < 10; ++index)
